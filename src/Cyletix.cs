@@ -69,7 +69,10 @@ namespace DeclareETax
         #endregion
 
         #region " Public Methods "
-        public string ID { get; set; }
+        public string ID
+        {
+            get { return m_ID; }
+        }
         public string Key
         {
             get { return m_Key; }
@@ -488,10 +491,10 @@ namespace DeclareETax
 
                     //공급자 정보(공인인증서 아이디에서 자동으로 읽음)
                     //사업자정보추가
-                    senddata.AppendFormat("<volume>1</volume>", new object[0]);
-                    senddata.Append("<issue>101</issue>");
-                    senddata.AppendFormat("<sequence>{0}</sequence>", "");
-                    senddata.AppendFormat("<description>{0}</description>", "비고없음");
+                    senddata.AppendFormat("<volume>{0}</volume>", XmlText(header.Volume));
+                    senddata.AppendFormat("<issue>{0}</issue>", XmlText(header.Issue));
+                    senddata.AppendFormat("<sequence>{0}</sequence>", XmlText(header.Sequence));
+                    senddata.AppendFormat("<description>{0}</description>", XmlText(header.Description));
                     senddata.AppendFormat("<payment_type>{0}</payment_type>", XmlText(header.PaymentType));
                     senddata.AppendFormat("<uniq_code>{0}</uniq_code>", XmlText(header.UnigueID));
 

@@ -412,4 +412,63 @@ namespace DeclareETax
         }
     }
     //============================================================================
+    //============================================================================
+    public class ETaxItem
+    {
+        /// <summary>
+        /// The constructor resets every property to an empty string.
+        /// </summary>
+        public ETaxItem()
+        {
+            DefaultValue();
+        }
+
+        /// <summary>
+        /// 품목명
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// 공급가액
+        /// </summary>
+        public string Amount { get; set; }
+
+        /// <summary>
+        /// 세액
+        /// </summary>
+        public string Tax { get; set; }
+
+        /// <summary>
+        /// 규격
+        /// </summary>
+        public string Standard { get; set; }
+
+        /// <summary>
+        /// 수량
+        /// </summary>
+        public string Quantity { get; set; }
+
+        /// <summary>
+        /// 단가
+        /// </summary>
+        public string Price { get; set; }
+
+        public void DefaultValue()
+        {
+            try
+            {
+                this.Name = "";
+                this.Amount = "";
+                this.Tax = "";
+                this.Standard = "";
+                this.Quantity = "";
+                this.Price = "";
+            }
+            catch
+            {
+                throw;
+            }
+        }
+    }
+    //============================================================================
 }
