@@ -64,7 +64,11 @@ namespace CyletixService
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    ThreadPool.QueueUserWorkItem(_ => Serve(client));
+                    ThreadPool.QueueUserWorkItem(_ =>
+                    {
+                        try { Serve(client); }
+                        catch (Exception) { } // a client that went away
+                    });
                 }
             }) { IsBackground = true }.Start();
             return ((IPEndPoint)listener.LocalEndpoint).Port;
