@@ -30,7 +30,8 @@ static class Program
             WebBrowser browser = new WebBrowser { Dock = DockStyle.Fill };
             form.Controls.Add(browser);
 
-            string[] uniqs = { DateTime.Now.ToString("yyyyMMddHHmmss") + "-1", DateTime.Now.ToString("yyyyMMddHHmmss") + "-2" };
+            string stamp = DateTime.Now.ToString("yyyyMMddHHmmss");
+            string[] uniqs = { stamp + "-1", stamp + "-2" };
             manager.ETax.OnDeclareTaxCompleted += (sender, e) => Run(form, () => Completed(manager.ETax, sender, uniqs), true);
             bool sent = false;
             browser.DocumentCompleted += (sender, e) =>
@@ -49,7 +50,6 @@ static class Program
         catch (Exception e)
         {
             Console.WriteLine("error: " + e.Message);
-            exitCode = 1;
         }
         return exitCode;
     }

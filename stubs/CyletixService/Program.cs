@@ -23,7 +23,7 @@ namespace CyletixService
     {
         class Invoice
         {
-            public string Code, Uniq, State, Sent, Time;
+            public string Code, State, Sent, Time;
         }
 
         // 회원: id -> 열 이름 -> 값 (pw, reseller 와 회사정보)
@@ -206,8 +206,8 @@ namespace CyletixService
             foreach (XmlElement item in doc.SelectNodes("/root/items"))
             {
                 string uniq = item["uniq_code"] == null ? "" : item["uniq_code"].InnerText;
-                Invoice invoice;
-                if (invoices.TryGetValue(member["id"] + "|" + uniq, out invoice))
+                Invoice invoice = Find(member, uniq);
+                if (invoice != null)
                 {
                     rows.Add(new[] { "ERROR:012", invoice.Code, uniq });
                     continue;
@@ -215,12 +215,11 @@ namespace CyletixService
                 invoice = new Invoice
                 {
                     Code = string.Format("{0:yyyyMMdd}{1:D8}", DateTime.Now, ++issued),
-                    Uniq = uniq,
                     State = "12",
                     Sent = "N",
                     Time = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")
                 };
-                invoices[member["id"] + "|" + uniq] = invoice;
+                invoices[InvoiceKey(member, uniq)] = invoice;
                 rows.Add(new[] { "SUCCESS", invoice.Code, uniq });
             }
             if (rows.Any(r => r[0] == "ERROR:012"))
@@ -240,8 +239,8 @@ namespace CyletixService
             var result = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><root>");
             foreach (string uniq in codes.Split('|'))
             {
-                Invoice invoice;
-                bool found = invoices.TryGetValue(member["id"] + "|" + uniq, out invoice);
+                Invoice invoice = Find(member, uniq);
+                bool found = invoice != null;
                 result.AppendFormat("<data><result>{0}</result><code>{1}</code><uniq_code>{2}</uniq_code><msg>{3}</msg></data>",
                     found ? "SUCCESS" : "ERROR", found ? invoice.Code : "", SecurityElement.Escape(uniq),
                     found ? invoice.State + "|" + invoice.Sent + "|" + invoice.Time : "ERROR:013 발행된 문서가 없습니다");
@@ -252,12 +251,12 @@ namespace CyletixService
         // 승인취소: 대기(12) 또는 승인(0) -> 미승인(10), 폐기: 미승인(10) -> 삭제(13)
         string Cancel(Dictionary<string, string> member, string uniq, bool delete)
         {
-            Invoice invoice;
             if (member == null)
             {
                 return "ERROR:002 인증키가 없습니다";
             }
-            if (!invoices.TryGetValue(member["id"] + "|" + uniq, out invoice))
+            Invoice invoice = Find(member, uniq);
+            if (invoice == null)
             {
                 return "ERROR:013 발행된 문서가 없습니다";
             }
@@ -267,6 +266,18 @@ namespace CyletixService
             }
             invoice.State = delete ? "13" : "10";
             return "SUCCESS";
+        }
+
+        // Invoices are kept by member id and uniq_code.
+        static string InvoiceKey(Dictionary<string, string> member, string uniq)
+        {
+            return member["id"] + "|" + uniq;
+        }
+
+        Invoice Find(Dictionary<string, string> member, string uniq)
+        {
+            Invoice invoice;
+            return invoices.TryGetValue(InvoiceKey(member, uniq), out invoice) ? invoice : null;
         }
 
         Dictionary<string, string> Member(string key)

@@ -141,9 +141,9 @@ namespace Mono.WebKit
                 return;
             }
             string body = string.Join("&", Regex.Matches(form.Groups[2].Value, "<input[^>]*>", RegexOptions.IgnoreCase).Cast<Match>()
-                .Select(input => Attribute(input.Value, "name") == null ? null
-                    : WebUtility.UrlEncode(Attribute(input.Value, "name")) + "=" + WebUtility.UrlEncode(Attribute(input.Value, "value") ?? ""))
-                .Where(pair => pair != null));
+                .Select(input => new { Name = Attribute(input.Value, "name"), Value = Attribute(input.Value, "value") ?? "" })
+                .Where(input => input.Name != null)
+                .Select(input => WebUtility.UrlEncode(input.Name) + "=" + WebUtility.UrlEncode(input.Value)));
             Browser.Submit(WebUtility.HtmlDecode(form.Groups[1].Value), body);
         }
 
