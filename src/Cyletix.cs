@@ -299,7 +299,7 @@ namespace DeclareETax
         #region " Private Property "
         private string Host
         {
-            get { return "http://cyletix.co.kr"; }
+            get { return "https://cyletix.co.kr"; }
         }
         private string KeyErrMessage
         {
@@ -533,7 +533,7 @@ namespace DeclareETax
         {
             StringBuilder sb = new StringBuilder();
 
-            sb.Append("<form name=\"frm\" method=\"post\" action=\"http://cyletix.co.kr/web/api/PUBLISHNOW\">");
+            sb.Append("<form name=\"frm\" method=\"post\" action=\"https://cyletix.co.kr/web/api/PUBLISHNOW\">");
             sb.AppendFormat("  <input type=\"hidden\" name=\"a\" value=\"{0}\">", m_Key);//파워빌 인증키
             sb.Append("  <input type=\"hidden\" name=\"url_encode\" value=\"Y\">");
             sb.Append("  <input type=\"hidden\" name=\"return_path\" value=\"http://asp.erpreturn.example/etc/cyletix_erpreturn.php\">");

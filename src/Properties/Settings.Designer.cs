@@ -25,7 +25,7 @@ namespace DeclareETax.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://cyletix.co.kr/web/soap/Common_Service.php")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://cyletix.co.kr/web/soap/Common_Service.php")]
         public string DeclareETax_cyletix_Common_ServiceService {
             get {
                 return ((string)(this["DeclareETax_cyletix_Common_ServiceService"]));

@@ -1,8 +1,11 @@
-// STAND-IN: a small replacement for the e-invoicing service at http://cyletix.co.kr, which can't be
+// STAND-IN: a small replacement for the e-invoicing service at https://cyletix.co.kr, which can't be
 // reached here. It is not that service. It listens on 127.0.0.1 and is reached as an HTTP proxy
 // (http_proxy=http://127.0.0.1:PORT, or WebRequest.DefaultWebProxy), so the library keeps its own host.
 // It answers only what DeclareETax calls: the SOAP operations GetAuthKeybyPw and GetCompanyInfoPublic,
 // and POST /web/api/PUBLISHNOW, SEARCHSTATUS/{key}, CANCEL/{key}/{id} and DELETE/{key}/{id}.
+// It takes them over HTTPS only (CONNECT through the proxy, then TLS), with its own certificate for
+// cyletix.co.kr, made on first start and kept beside it: cyletix.co.kr.pfx, and cyletix.co.kr.crt for a
+// run to trust (cert-sync --user cyletix.co.kr.crt); a plain HTTP request is refused.
 // Members come from members.txt beside it (a header line of names, then a tab-separated row a member);
 // keys and invoices are kept in memory.
 // Start: mono CyletixService.exe PORT
@@ -11,8 +14,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Security;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Xml;
@@ -32,9 +38,11 @@ namespace CyletixService
         readonly Dictionary<string, Invoice> invoices = new Dictionary<string, Invoice>();
         int issued;
         TcpListener listener;
+        public readonly X509Certificate2 Certificate;
 
         public Server(string membersFile)
         {
+            Certificate = MakeCertificate(Path.GetDirectoryName(Path.GetFullPath(membersFile)));
             string[] lines = File.ReadAllLines(membersFile, Encoding.UTF8);
             string[] names = lines[0].Split('\t');
             foreach (string line in lines.Skip(1).Where(l => l.Trim() != ""))
@@ -78,13 +86,26 @@ namespace CyletixService
         {
             using (client)
             {
-                NetworkStream stream = client.GetStream();
-                string[] request = ReadLine(stream).Split(' ');
-                var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                for (string line = ReadLine(stream); line != ""; line = ReadLine(stream))
+                Stream stream = client.GetStream();
+                string[] request;
+                Dictionary<string, string> headers;
+                while (true)
                 {
-                    int colon = line.IndexOf(':');
-                    headers[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
+                    request = ReadLine(stream).Split(' ');
+                    headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                    for (string line = ReadLine(stream); line != ""; line = ReadLine(stream))
+                    {
+                        int colon = line.IndexOf(':');
+                        headers[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
+                    }
+                    if (request[0] != "CONNECT")
+                    {
+                        break;
+                    }
+                    Write(stream, "HTTP/1.1 200 Connection established\r\n\r\n");
+                    var tls = new SslStream(stream);
+                    tls.AuthenticateAsServer(Certificate);
+                    stream = tls;
                 }
                 if (headers.ContainsKey("Expect"))
                 {
@@ -96,7 +117,12 @@ namespace CyletixService
                     read += stream.Read(body, read, body.Length - read);
 
                 string status = "200 OK", type = "text/html", answer;
-                try
+                if (!(stream is SslStream))
+                {
+                    status = "403 Forbidden";
+                    answer = "HTTPS only";
+                }
+                else try
                 {
                     lock (members)
                     {
@@ -318,6 +344,34 @@ namespace CyletixService
                 else json.Append(c);
             }
             return json.Append('"').ToString();
+        }
+
+        static X509Certificate2 MakeCertificate(string folder)
+        {
+            string pfx = Path.Combine(folder, "cyletix.co.kr.pfx");
+            if (!File.Exists(pfx))
+            {
+                var key = new RSACryptoServiceProvider(2048);
+                var builder = new Mono.Security.X509.X509CertificateBuilder(3)
+                {
+                    SerialNumber = Guid.NewGuid().ToByteArray(),
+                    IssuerName = "CN=cyletix.co.kr",
+                    SubjectName = "CN=cyletix.co.kr",
+                    NotBefore = DateTime.UtcNow.AddDays(-1),
+                    NotAfter = DateTime.UtcNow.AddYears(10),
+                    SubjectPublicKey = key,
+                    Hash = "SHA256"
+                };
+                builder.Extensions.Add(new Mono.Security.X509.Extensions.SubjectAltNameExtension(null, new[] { "cyletix.co.kr" }, null, null));
+                byte[] raw = builder.Sign(key);
+                var p12 = new Mono.Security.X509.PKCS12 { Password = "cyletix" };
+                p12.AddCertificate(new Mono.Security.X509.X509Certificate(raw));
+                p12.AddPkcs8ShroudedKeyBag(key);
+                p12.SaveToFile(pfx);
+                File.WriteAllText(Path.Combine(folder, "cyletix.co.kr.crt"), "-----BEGIN CERTIFICATE-----\n"
+                    + Convert.ToBase64String(raw, Base64FormattingOptions.InsertLineBreaks) + "\n-----END CERTIFICATE-----\n");
+            }
+            return new X509Certificate2(pfx, "cyletix");
         }
 
         static string ReadLine(Stream stream)
